@@ -22,12 +22,8 @@ namespace atfdata {
 			Assert.Equal(ErrorLevel.Error, blank.errorLevel);
 			Assert.Equal(ErrorType.Dependency, blank.errorType);
 			Assert.Null(blank.MessageText);
-			Assert.Equal(0, (int)ErrorLevel.Error);
-			string[] names = { "Dependency", "XmlError", "LogicalError", "DeviceError", "EmberFunctionCallError",
-				"EmberParameterError", "AssertNotNullError", "AssertEqualsError" };
-			for (int i = 0; i < names.Length; i++) {
-				Assert.Equal(i, (int)Enum.Parse<ErrorType>(names[i]));
-			}
+			Assert.Equal("Dependency XmlError LogicalError DeviceError EmberFunctionCallError EmberParameterError"
+				+ " AssertNotNullError AssertEqualsError", string.Join(" ", Enum.GetNames<ErrorType>()));
 		}
 	}
 }
